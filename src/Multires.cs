@@ -10,9 +10,8 @@ public class Multires : MonoBehaviour
     {
         x = 800;
         y = 480;
-        float width = Screen.width;
-        float height = Screen.height;
-        // The screen size is read before the orientation is forced to landscape.
+        float width = System.Math.Max(Screen.width, Screen.height);
+        float height = System.Math.Min(Screen.width, Screen.height);
         Screen.orientation = ScreenOrientation.LandscapeLeft;
         render = (SpriteRenderer)gameObject.GetComponent<SpriteRenderer>().GetComponent<Renderer>();
         Vector3 screenPos = Camera.main.WorldToScreenPoint(render.transform.localScale);
